@@ -7,7 +7,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// ahead-of-time build compile the generic instantiations that a graph reaches only by
 	/// reflection.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve] public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// The name carries the UI type, but the body only references UnityEngine.Object: Text

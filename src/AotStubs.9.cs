@@ -10,7 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// removed.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         [UnityEngine.Scripting.Preserve]
         public static void UnityEngine_Transform_position()
