@@ -1,6 +1,8 @@
 using System.Linq;
 using System.Reflection;
+using Unity.VisualScripting;
 using Unity.VisualScripting.Generated.Aot;
+using UnityEngine;
 using Xunit;
 
 /// <summary>
@@ -39,6 +41,21 @@ public class AotStubsTests
 
         Assert.Equal(count, stubs.Length);
         Assert.All(stubs, stub => Assert.Equal(references, Program.References(stub)));
+    }
+
+    /// <summary>
+    /// A graph calls Translate through the invoker that its stub keeps; like Rotate, it moves the
+    /// transform along its own axes.
+    /// </summary>
+    [Fact]
+    public void TranslateMovesAlongTheTransformsOwnAxes()
+    {
+        Transform transform = new Transform();
+        transform.Rotate(0f, 90f, 0f);
+        new InstanceActionInvoker<Transform, float, float, float>(typeof(Transform).GetMethod("Translate")).Invoke(transform, 1f, 0f, 0f);
+
+        Assert.Equal(0f, transform.position.x, 5);
+        Assert.Equal(-1f, transform.position.z, 5);
     }
 
     [Fact]

@@ -21,11 +21,12 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Moves the position by the given amounts.
+        /// Moves the position by the given amounts along its own axes, as Rotate turns about them.
         /// </summary>
         public void Translate(float x, float y, float z)
         {
-            position = new Vector3(position.x + x, position.y + y, position.z + z);
+            Quaternion moved = rotation * new Quaternion(x, y, z, 0f) * new Quaternion(-rotation.x, -rotation.y, -rotation.z, rotation.w);
+            position = new Vector3(position.x + moved.x, position.y + moved.y, position.z + moved.z);
         }
 
         static Quaternion Turn(float degrees, float axisX, float axisY, float axisZ)
