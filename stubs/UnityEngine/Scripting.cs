@@ -1,4 +1,4 @@
-// Stand-in for the engine's attributes that src/ names: Preserve, and MovedFrom (AotStubs.7.cs aliases it).
+// Stand-in for the engine's attributes that src/ names: Preserve, and MovedFrom (AotStubs.UI.cs aliases it).
 using System;
 
 namespace UnityEngine.Scripting
