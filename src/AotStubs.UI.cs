@@ -1,6 +1,5 @@
 using System;
 using UnityEngine.Scripting;
-using Reflection = UnityEngine.Scripting.APIUpdating.MovedFromAttribute;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

@@ -1,4 +1,4 @@
-// Stand-in for the engine's attributes that src/ names: Preserve, and MovedFrom (AotStubs.UI.cs aliases it).
+// Stand-in for the engine's Preserve attribute, which src/ names.
 using System;
 
 namespace UnityEngine.Scripting
@@ -8,13 +8,6 @@ namespace UnityEngine.Scripting
     /// references.
     /// </summary>
     public class PreserveAttribute : Attribute
-    {
-    }
-}
-
-namespace UnityEngine.Scripting.APIUpdating
-{
-    public class MovedFromAttribute : Attribute
     {
     }
 }
