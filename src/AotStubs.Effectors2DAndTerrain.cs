@@ -20,13 +20,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operands are typed as UnityEngine.Object, not FixedJoint2D, because the
             // operators are declared on that base class and every type named in these stubs
             // inherits them. default makes both null, so if this ran, Unity's operator would treat
-            // them as equal and x0 would be false.
+            // them as equal and result would be false.
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
             // The result is discarded. The expression exists so the compiler emits a direct call
             // to UnityEngine.Object's op_Inequality, and that call is what keeps the operator from
             // being stripped. Removing it leaves nothing in this method that references the
             // operator.
-            var x0 = a != b;
+            var result = a != b;
             
             // The type arguments are the operator's parameter types first and its bool result
             // last, matching op_Inequality(Object, Object). Naming this closed generic type makes
@@ -52,8 +52,8 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object a = default(UnityEngine.Object);
             // The explicit cast references UnityEngine.Object's implicit bool operator, the truth
-            // test. A null or destroyed object yields false, so x0 would be false here.
-            var x0 = (bool)a;
+            // test. A null or destroyed object yields false, so result would be false here.
+            var result = (bool)a;
             
             // One parameter type and then bool, matching op_Implicit(Object) returning bool. A
             // change in the order or count of type arguments would name a different generic type
@@ -73,9 +73,9 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelJoint2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            // Two null operands compare equal under Unity's operator, so x0 would be true; the
+            // Two null operands compare equal under Unity's operator, so result would be true; the
             // value is never read.
-            var x0 = a == b;
+            var result = a == b;
             
             // Many stubs name the same StaticFunctionInvoker types. Repeating them is harmless,
             // because a closed generic type exists once however often it is named.
@@ -88,7 +88,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_WheelJoint2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -103,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Effector2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -114,7 +114,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Effector2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -125,7 +125,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Effector2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AreaEffector2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AreaEffector2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -162,7 +162,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AreaEffector2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BuoyancyEffector2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -188,7 +188,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BuoyancyEffector2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BuoyancyEffector2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PointEffector2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PointEffector2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -235,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PointEffector2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PlatformEffector2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -261,7 +261,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PlatformEffector2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -272,7 +272,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PlatformEffector2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -286,7 +286,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SurfaceEffector2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -297,7 +297,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SurfaceEffector2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SurfaceEffector2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -323,7 +323,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -334,7 +334,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsUpdateBehaviour2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -359,7 +359,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -370,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -381,7 +381,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -417,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -431,7 +431,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteMask_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteMask_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpriteMask_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -467,7 +467,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Terrain_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -504,7 +504,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -515,7 +515,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -576,7 +576,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -587,7 +587,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -623,7 +623,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -634,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -649,7 +649,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -660,7 +660,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -671,7 +671,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -684,7 +684,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -695,7 +695,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -706,7 +706,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -719,7 +719,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -730,7 +730,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -741,7 +741,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -756,7 +756,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object a = default(UnityEngine.Object);
-            var x0 = (bool)a;
+            var result = (bool)a;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a);
@@ -767,7 +767,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Equality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a == b;
+            var result = a == b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);
@@ -778,7 +778,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Inequality()
         {
             UnityEngine.Object a = default(UnityEngine.Object), b = default(UnityEngine.Object);
-            var x0 = a != b;
+            var result = a != b;
             
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, a, b);

@@ -21,7 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Using the operator directly gives the linker and the ahead-of-time compiler a static
 			// reference to UnityEngine.Object's equality operator, which keeps it in the build.
 			// The result is discarded.
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			// Naming this closed generic type here makes the ahead-of-time compiler emit code for
 			// it. On platforms without a JIT, that code cannot be generated later at run time. The
 			// type arguments must match the operator's signature: two UnityEngine.Object operands
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Arg1 = null;
 			// A direct use of UnityEngine.Object's inequality operator, so the linker keeps it
 			// alongside the equality operator above.
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			// The same closed generic type as in the equality stub, with two UnityEngine.Object
 			// operands and a bool result. Repeating it here keeps this stub self-contained if the
 			// other stub is removed.
@@ -64,7 +64,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Arg1 = null;
 			// The explicit cast binds to UnityEngine.Object's implicit bool operator. Writing it
 			// out gives the stripper a static reference to op_Implicit.
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			// The one-operand form of the invoker: a single UnityEngine.Object in, a bool out. Its
 			// type arguments must match the conversion's signature, or the emitted instantiation
 			// will not be the one looked up at run time.
@@ -83,7 +83,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object Arg1 = null;
 			// The same equality reference as above. Keeping one stub per component type means
 			// removing another component's stub does not take this operator with it.
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -93,7 +93,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_InputField_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -134,7 +134,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			// equality and inequality. Each works on UnityEngine.Object operands and uses the same
 			// invoker type arguments.
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -154,7 +154,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -163,7 +163,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_CanvasScaler_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -173,7 +173,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -183,7 +183,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ContentSizeFitter_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -212,7 +212,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_GridLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -241,7 +241,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -250,7 +250,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -270,7 +270,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -279,7 +279,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_HorizontalOrVerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -289,7 +289,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -299,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -308,7 +308,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutElement_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -318,7 +318,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -337,7 +337,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_LayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -347,7 +347,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -357,7 +357,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -366,7 +366,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_VerticalLayoutGroup_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -386,7 +386,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -395,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Mask_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -415,7 +415,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -424,7 +424,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -444,7 +444,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RawImage_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -463,7 +463,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -473,7 +473,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -482,7 +482,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_RectMask2D_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -492,7 +492,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -502,7 +502,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -511,7 +511,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Scrollbar_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -540,7 +540,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_ScrollRect_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -550,7 +550,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -560,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -569,7 +569,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Selectable_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -579,7 +579,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -598,7 +598,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Slider_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
@@ -608,7 +608,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 == Arg2;
+			var result = Arg1 == Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -618,7 +618,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object Arg2 = null;
 			UnityEngine.Object Arg1 = null;
-			var foo = Arg1 != Arg2;
+			var result = Arg1 != Arg2;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1, Arg2);
 			invoker.Invoke(null);
@@ -627,7 +627,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		public static void UnityEngine_UI_Text_op_Implicit()
 		{
 			UnityEngine.Object Arg1 = null;
-			var foo = (bool)Arg1;
+			var result = (bool)Arg1;
 			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			invoker.Invoke(null, Arg1);
 			invoker.Invoke(null);
