@@ -32,13 +32,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // in the code. Naming StaticFunctionInvoker<UnityEngine.Object, bool> here makes that
             // instantiation exist. The constructor is given null because only the type has to be
             // named.
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             // The typed one-argument overload is called so that this path through the invoker is
             // generated as well.
-            u0.Invoke(null, arg0);
+            invoker.Invoke(null, arg0);
             // Passing only the target picks a different overload than the call above. Keeping both
             // calls keeps both overloads from being stripped.
-            u0.Invoke(null);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// op_Equality is the metadata name C# gives to operator ==, just as op_Implicit names the
@@ -59,11 +59,11 @@ namespace Unity.VisualScripting.Generated.Aot
             // There are three type arguments: the two operands and the bool result. They have to
             // match the operator's (Object, Object) -> bool shape, or the instantiation kept here
             // is not the one that operator needs.
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
             // Same pairing as in the truth-test stub: once with the typed arguments, once with
             // only the target, so that both overloads survive.
-            u0.Invoke(null);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Inequality()
@@ -75,9 +75,9 @@ namespace Unity.VisualScripting.Generated.Aot
             var b0 = arg0 != arg1;
             // The invoker has the same shape as for equality. It still has to be named in this
             // stub, because this stub is what keeps the != path for this type.
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// TMP_Asset repeats the three-stub pattern. The bodies do not change from type to type
@@ -89,9 +89,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Asset_op_Equality()
@@ -99,9 +99,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Asset_op_Inequality()
@@ -109,18 +109,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Equality()
@@ -128,9 +128,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Inequality()
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The TextMeshPro dropdown is a separate type from the Unity UI dropdown further down, and
@@ -151,9 +151,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Equality()
@@ -161,9 +161,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Inequality()
@@ -171,18 +171,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Equality()
@@ -190,9 +190,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Inequality()
@@ -200,18 +200,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_InputField_op_Equality()
@@ -219,9 +219,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_InputField_op_Inequality()
@@ -229,18 +229,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Equality()
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_InputValidator_op_Inequality()
@@ -258,9 +258,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// The pattern is the same as above. Even for this type, the operators used are
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
@@ -281,9 +281,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
@@ -291,18 +291,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
@@ -310,9 +310,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
@@ -320,18 +320,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
@@ -339,9 +339,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Inequality()
@@ -349,18 +349,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Settings_op_Equality()
@@ -368,9 +368,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Settings_op_Inequality()
@@ -378,18 +378,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Equality()
@@ -397,9 +397,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Inequality()
@@ -407,18 +407,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Equality()
@@ -426,9 +426,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Inequality()
@@ -436,18 +436,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Equality()
@@ -455,9 +455,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_StyleSheet_op_Inequality()
@@ -465,18 +465,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Equality()
@@ -484,9 +484,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMesh_op_Inequality()
@@ -494,18 +494,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Equality()
@@ -513,9 +513,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Inequality()
@@ -523,9 +523,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// TMP_Text gets its own set alongside TextMeshProUGUI, so each of the two types has stubs
@@ -536,9 +536,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Text_op_Equality()
@@ -546,9 +546,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Text_op_Inequality()
@@ -556,9 +556,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// From here the types come from Unity UI, not TextMeshPro. The bodies stay identical
@@ -569,9 +569,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Button_op_Equality()
@@ -579,9 +579,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Button_op_Inequality()
@@ -589,18 +589,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Equality()
@@ -608,9 +608,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Dropdown_op_Inequality()
@@ -618,18 +618,18 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Equality()
@@ -637,9 +637,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 == arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_UI_Graphic_op_Inequality()
@@ -647,9 +647,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
             var b0 = arg0 != arg1;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0, arg1);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
         /// <summary>
         /// Only the truth test appears for GraphicRaycaster in this file. It follows the same
@@ -660,9 +660,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
             var b0 = (bool)arg0;
-            var u0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            u0.Invoke(null, arg0);
-            u0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
     }
 }
