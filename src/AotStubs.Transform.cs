@@ -21,8 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Constructing the generic accessor with these exact type arguments makes the
             // ahead-of-time compiler emit its Transform/Vector3 instantiation.
             var propAccess = new InstancePropertyAccessor<Transform, Vector3>(default(System.Reflection.PropertyInfo));
-            var o = default(object);
-            o = propAccess.GetValue(default);
+            propAccess.GetValue(default);
             propAccess.SetValue(default, default(Vector3));
         }
         
@@ -31,10 +30,10 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             Transform t = default;
             t.Rotate(0f, 0f, 0f);
-            var method1 = new InstanceActionInvoker<Transform, float, float, float>(default(System.Reflection.MethodInfo));
-            method1.Invoke(default, 0f, 0f, 0f);
+            var invoker = new InstanceActionInvoker<Transform, float, float, float>(default(System.Reflection.MethodInfo));
+            invoker.Invoke(default, 0f, 0f, 0f);
             // The array-style overload is referenced too, so both invoke paths get compiled.
-            method1.Invoke(default);
+            invoker.Invoke(default);
         }
     }
 }
